@@ -289,8 +289,7 @@ public sealed class SubstraitPlan : pb::IMessage<SubstraitPlan>, pb::IBufferMess
             }
             if (!object.Equals(Plan, other.Plan))
                 return false;
-            // This compares through the getter, so an unset id is compared as an empty one.
-            if (TransactionId != other.TransactionId) return false;
+            if (HasTransactionId != other.HasTransactionId || TransactionId != other.TransactionId) return false;
             return Equals(_unknownFields, other._unknownFields);
         }
 
