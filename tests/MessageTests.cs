@@ -11,7 +11,7 @@ public class MessageTests
         TransactionId = ByteString.CopyFromUtf8("tx"),
     };
 
-    // Job 1: the prepare request goes to bytes and back.
+    // The prepare request goes to bytes and back.
     [Fact]
     public void PrepareRequestRoundTrips()
     {
@@ -22,7 +22,7 @@ public class MessageTests
         Assert.True(parsed.HasTransactionId);
     }
 
-    // Job 2: the prepare reply goes to bytes and back.
+    // The prepare reply goes to bytes and back.
     [Fact]
     public void PrepareResultRoundTrips()
     {
@@ -37,7 +37,7 @@ public class MessageTests
         Assert.Equal("p", parsed.ParameterSchema.ToStringUtf8());
     }
 
-    // Job 3: the close request goes to bytes and back.
+    // The close request goes to bytes and back.
     [Fact]
     public void CloseRequestRoundTrips()
     {
@@ -45,7 +45,7 @@ public class MessageTests
         Assert.Equal(close, ActionClosePreparedStatementRequest.Parser.ParseFrom(close.ToByteArray()));
     }
 
-    // Job 4: ToString gives JSON text that parses back to an equal message.
+    // ToString gives JSON text that parses back to an equal message.
     [Fact]
     public void ToStringGivesJson()
     {
@@ -56,7 +56,7 @@ public class MessageTests
         Assert.Equal(request, JsonParser.Default.Parse<ActionCreatePreparedSubstraitPlanRequest>(json));
     }
 
-    // Job 5: a clone is equal and hashes alike; a merge into it takes the other id and keeps the plan.
+    // A clone is equal and hashes alike; a merge into it takes the other id and keeps the plan.
     [Fact]
     public void CloneEqualsAndMerges()
     {
