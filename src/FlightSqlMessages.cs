@@ -190,7 +190,7 @@ public sealed class SubstraitPlan : pb::IMessage<SubstraitPlan>, pb::IBufferMess
         private UnknownFieldSet _unknownFields;
 
         [DebuggerNonUserCode]
-        public static Google.Protobuf.MessageParser<ActionCreatePreparedSubstraitPlanRequest> Parser
+        public static MessageParser<ActionCreatePreparedSubstraitPlanRequest> Parser
         {
             get { return _parser; }
         }
